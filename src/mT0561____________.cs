@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using cntHaedPanel;
-using NnsTextBoxUtility;
-using cntHaedPanel86;
-using cntFKey = cntFkeyPanel.cntFKeyPanel;
-using cntFkeyPanel86;
+using WelvolorTextBox;
+using cntFKey = cntFkeyPanel.cntFkeyPanel;
 using Microsoft.VisualBasic;
 
 namespace MT0561
@@ -32,9 +30,9 @@ namespace MT0561
 							this.txt店舗F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt店舗T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt店舗T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-                            txt店舗F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt店舗F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt店舗F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt店舗T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt店舗T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt店舗T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -85,9 +83,9 @@ namespace MT0561
 							this.txt部門F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt部門T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt部門T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-                            txt部門F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt部門F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt部門F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt部門T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt部門T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt部門T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -138,9 +136,9 @@ namespace MT0561
 							this.txt仕入F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt仕入T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt仕入T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt仕入F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt仕入F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt仕入F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt仕入T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt仕入T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt仕入T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -190,9 +188,9 @@ namespace MT0561
 							this.txtメーカF.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txtメーカT.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txtメーカT.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txtメーカF.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txtメーカF.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtメーカF.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txtメーカT.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtメーカT.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtメーカT.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -244,9 +242,9 @@ namespace MT0561
 							this.txtクラスF.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txtクラスT.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txtクラスT.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txtクラスF.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txtクラスF.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtクラスF.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txtクラスT.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtクラスT.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtクラスT.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -298,9 +296,9 @@ namespace MT0561
 							this.txtレポートF.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txtレポートT.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txtレポートT.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txtレポートF.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txtレポートF.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtレポートF.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txtレポートT.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtレポートT.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtレポートT.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -335,9 +333,9 @@ namespace MT0561
 							this.txt商品F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt商品T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt商品T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt商品F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt商品F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt商品F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt商品T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt商品T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt商品T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -383,9 +381,9 @@ namespace MT0561
 							this.txt担当者F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt担当者T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt担当者T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt担当者F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt担当者F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt担当者F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt担当者T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt担当者T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt担当者T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -436,9 +434,9 @@ namespace MT0561
 							this.txt棚番号F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt棚番号T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt棚番号T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt棚番号F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt棚番号F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt棚番号F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt棚番号T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt棚番号T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt棚番号T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -473,9 +471,9 @@ namespace MT0561
 							this.txt登録日付F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt登録日付T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt登録日付T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt登録日付F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt登録日付F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt登録日付F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt登録日付T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt登録日付T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt登録日付T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -516,9 +514,9 @@ namespace MT0561
 							this.txt最終売上F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt最終売上T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt最終売上T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt最終売上F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt最終売上F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt最終売上F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt最終売上T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt最終売上T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt最終売上T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -559,9 +557,9 @@ namespace MT0561
 							this.txt品番F.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txt品番T.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txt品番T.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txt品番F.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txt品番F.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt品番F.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txt品番T.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txt品番T.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txt品番T.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -613,9 +611,9 @@ namespace MT0561
 							this.txtカラーF.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txtカラーT.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txtカラーT.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txtカラーF.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txtカラーF.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtカラーF.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txtカラーT.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtカラーT.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtカラーT.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -667,9 +665,9 @@ namespace MT0561
 							this.txtサイズF.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
                             this.txtサイズT.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2;
 							this.txtサイズT.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-							txtサイズF.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+							txtサイズF.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtサイズF.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
-                            txtサイズT.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtサイズT.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtサイズT.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示
@@ -719,7 +717,7 @@ namespace MT0561
                             lblメーカー名称.Text = ModMT0561_Main.gudt項目Data[i].mstrName;
                             txtメーカー名称.TabIndex = ModMT0561_Main.gudt項目Data[i].mintIndex * 2 - 1;
 							this.txtメーカー名称.TabStop = ModMT0561_Main.gudt項目Data[i].mintTabStop != 0;
-                            txtメーカー名称.NnsMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
+                            txtメーカー名称.WelvolorMaxByte = ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte;
                             txtメーカー名称.MaxLength = Convert.ToInt32(ModMT0561_Main.gudt項目Data[i].mintNnsMaxByte);
 
                             // コントローラーの位置と表示

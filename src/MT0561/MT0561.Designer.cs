@@ -1964,7 +1964,7 @@ namespace MT0561 {
 			this.txt店舗T.Nnsﾏｲﾅｽ = false;
 			this.txt店舗T.Size = new System.Drawing.Size(125, 20);
 			this.txt店舗T.TabIndex = 189;
-			this.txt店舗T.Tag = "0";
+			this.txt店舗T.Tag = "2";
 			this.txt店舗T.Text = "99999";
 			this.txt店舗T.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txt店舗T.Visible = false;
@@ -1993,7 +1993,7 @@ namespace MT0561 {
 			this.txt店舗F.Nnsﾏｲﾅｽ = false;
 			this.txt店舗F.Size = new System.Drawing.Size(125, 20);
 			this.txt店舗F.TabIndex = 187;
-			this.txt店舗F.Tag = "0";
+			this.txt店舗F.Tag = "1";
 			this.txt店舗F.Text = "99999";
 			this.txt店舗F.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txt店舗F.Visible = false;
@@ -2119,7 +2119,7 @@ namespace MT0561 {
 			this.txtメーカー名称.Nnsﾏｲﾅｽ = false;
 			this.txtメーカー名称.Size = new System.Drawing.Size(144, 20);
 			this.txtメーカー名称.TabIndex = 385;
-			this.txtメーカー名称.Tag = "7";
+			this.txtメーカー名称.Tag = "29";
 			this.txtメーカー名称.Text = "12345678901234567890";
 			this.txtメーカー名称.Visible = false;
 			//
