@@ -4,13 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+// コードの入力欄と、その名称のドロップダウン・名称ラベル・コードの列
+using typコード欄 = (WelvolorTextBox.WelvolorTextBox txt, System.Windows.Forms.ComboBox cbo, System.Windows.Forms.Label lbl, string strCD);
 
 namespace MT0561
 {
     public partial class mFrmMT0561
     {
-        // コードの入力欄と、その名称のドロップダウン・名称ラベル・コードの列
-        private readonly (WelvolorTextBox.WelvolorTextBox txt, ComboBox cbo, Label lbl, string strCD)[] mudtコード欄;
+        private readonly typコード欄[] mudtコード欄;
 
         public mFrmMT0561()
         {
@@ -282,7 +283,7 @@ namespace MT0561
         }
 
         // ドロップダウンで選んだ名称のコードを入力欄に、名称をラベルに
-        private void subコード選択((WelvolorTextBox.WelvolorTextBox txt, ComboBox cbo, Label lbl, string strCD) udt)
+        private void subコード選択(typコード欄 udt)
         {
             DataRowView row = (DataRowView)udt.cbo.SelectedItem;
             udt.txt.Text = Convert.ToString(row[udt.strCD]);
@@ -290,7 +291,7 @@ namespace MT0561
         }
 
         // 入力欄のコードの名称をラベルに (マスタにないコードは空白)
-        private void subコード名称表示((WelvolorTextBox.WelvolorTextBox txt, ComboBox cbo, Label lbl, string strCD) udt)
+        private void subコード名称表示(typコード欄 udt)
         {
             string strCD = udt.txt.Text.Trim();
             DataRow[] rows = strCD == "" ? new DataRow[0] : ((DataTable)udt.cbo.DataSource).Select(udt.strCD + " = '" + strCD.Replace("'", "''") + "'");
