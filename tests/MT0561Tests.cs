@@ -102,14 +102,15 @@ namespace MT0561.Tests
             using (TestScreen t = new TestScreen())
             {
                 string strLog = ModMT0561_Main.gobjCommDB.mstrLogFile;
-                long lngLength = File.Exists(strLog) ? new FileInfo(strLog).Length : 0;
+                int intLength = File.Exists(strLog) ? File.ReadAllText(strLog).Length : 0;
                 t.Key(Keys.F6);
                 t.Exec("ALTER TABLE SYOHN RENAME TO SYOHN_OLD");
                 t.Key(Keys.F6);
                 Assert.Equal("12", t.frm.lbl抽出商品.Text);
-                string strAdded = File.ReadAllText(strLog).Substring((int)lngLength);
+                string strAdded = File.ReadAllText(strLog).Substring(intLength);
                 Assert.Contains("MT0561\tSELECT A.CD, A.NM FROM SYOHN A", strAdded);
                 Assert.Contains("SYOHN", strAdded.Split('\t').Last());
+                Assert.Single(strAdded.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
 

@@ -14,7 +14,7 @@ namespace MT0561
         public void psbログ出力ERR(string strPGMID, string strSQL, string strMsg)
         {
             string strLine = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\t" + strPGMID + "\t" + strSQL + "\t" + (strMsg ?? Information.Err().Description);
-            File.AppendAllText(this.mstrLogFile, strLine + Environment.NewLine);
+            File.AppendAllText(this.mstrLogFile, strLine.Replace("\r", " ").Replace("\n", " ") + Environment.NewLine);
         }
     }
 }
