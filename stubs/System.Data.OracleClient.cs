@@ -31,16 +31,26 @@ namespace System.Data.OracleClient
         }
     }
 
-    public sealed class OracleCommand
+    // 実行した SQL の文 (SQLite のコマンド) は次の実行か Dispose まで持ち、そこで解放する
+    public sealed class OracleCommand : IDisposable
     {
+        private SqliteCommand mcmdSqlite;
+
         public string CommandText { get; set; }
 
         public OracleConnection Connection { get; set; }
 
         public OracleDataReader ExecuteReader()
         {
-            SqliteCommand cmd = new SqliteCommand(this.CommandText.Replace("(+)", "").Replace("NVL(", "IFNULL("), this.Connection.mcnnSqlite);
-            return new OracleDataReader(cmd.ExecuteReader());
+            this.mcmdSqlite?.Dispose();
+            this.mcmdSqlite = new SqliteCommand(this.CommandText.Replace("(+)", "").Replace("NVL(", "IFNULL("), this.Connection.mcnnSqlite);
+            return new OracleDataReader(this.mcmdSqlite.ExecuteReader());
+        }
+
+        public void Dispose()
+        {
+            this.mcmdSqlite?.Dispose();
+            this.mcmdSqlite = null;
         }
     }
 

@@ -89,7 +89,7 @@ namespace MT0561
         public static int gint処理;                     // 1: 商品抽出
         public static int gintIni会社;
         public static string gstrPGMID = "MT0561";
-        public static string[] gstrFreeCodeName = new string[3];
+        public static string[] gstrFreeCodeName = new string[3];     // 名称マスタのグループの名称 ([1] サイズ, [2] カラー)
         public static string gHeaderTitle;
 
         [STAThread]

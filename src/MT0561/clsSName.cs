@@ -15,17 +15,19 @@ namespace MT0561
         // 会社・メイン・サブの名称があれば True、その名称を mstrSname_Name に
         public bool fncSname_Check()
         {
-            OracleCommand cmd = new OracleCommand();
-            cmd.Connection = ModMT0561_Main.gcnnMate;
-            cmd.CommandText = "SELECT NM FROM SNAME WHERE KAISYA = " + Conversions.ToString(this.mintKaisya) + " AND MAIN = " + Conversions.ToString(this.mintMain) + " AND SUB = " + Conversions.ToString(this.mlngSub);
-            using (OracleDataReader odrReader = cmd.ExecuteReader())
+            using (OracleCommand cmd = new OracleCommand())
             {
-                if (!odrReader.Read())
+                cmd.Connection = ModMT0561_Main.gcnnMate;
+                cmd.CommandText = "SELECT NM FROM SNAME WHERE KAISYA = " + Conversions.ToString(this.mintKaisya) + " AND MAIN = " + Conversions.ToString(this.mintMain) + " AND SUB = " + Conversions.ToString(this.mlngSub);
+                using (OracleDataReader odrReader = cmd.ExecuteReader())
                 {
-                    return false;
+                    if (!odrReader.Read())
+                    {
+                        return false;
+                    }
+                    this.mstrSname_Name = Convert.ToString(odrReader["NM"]);
+                    return true;
                 }
-                this.mstrSname_Name = Convert.ToString(odrReader["NM"]);
-                return true;
             }
         }
     }

@@ -403,11 +403,11 @@ namespace MT0561
                 ModMT0561_Main.gobjSName.mlngSub = 0L;
                 if (ModMT0561_Main.gobjSName.fncSname_Check())
                 {
-                    ModMT0561_Main.gstrFreeCodeName[2] = ModMT0561_Main.gobjSName.mstrSname_Name;
+                    ModMT0561_Main.gstrFreeCodeName[1] = ModMT0561_Main.gobjSName.mstrSname_Name;
                 }
                 else
                 {
-                    ModMT0561_Main.gstrFreeCodeName[2] = null;
+                    ModMT0561_Main.gstrFreeCodeName[1] = null;
                 }
             }
         }
