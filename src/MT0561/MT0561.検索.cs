@@ -11,14 +11,10 @@ namespace MT0561
     {
         private string Fnc商品_Where()
         {
-            int i;
             string Fnc商品_Where = "";
-            int index = 1;
-            int num2 = ModMT0561_Main.gintMax項目;
-            for (i = index; i <= num2; i++)
+            for (int i = 1; i <= ModMT0561_Main.gintMax項目; i++)
             {
-                int num3 = i;
-                if (ModMT0561_Main.gudt項目Data[num3].mintFlag != 1)
+                if (ModMT0561_Main.gudt項目Data[i].mintFlag != 1)
                 {
                     continue;
                 }
@@ -29,7 +25,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txt店舗F.Text) == Conversions.ToInteger(this.txt店舗T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txt店舗F.Text) == Conversions.ToInteger(this.txt店舗T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.TENPO = " + Conversions.ToString(Conversions.ToInteger(this.txt店舗F.Text));
                         }
@@ -44,7 +40,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txt部門F.Text) == Conversions.ToInteger(this.txt部門T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txt部門F.Text) == Conversions.ToInteger(this.txt部門T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.BUMON = " + Conversions.ToString(Conversions.ToInteger(this.txt部門F.Text));
                         }
@@ -59,7 +55,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txt仕入F.Text) == Conversions.ToInteger(this.txt仕入T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txt仕入F.Text) == Conversions.ToInteger(this.txt仕入T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.SIIRE = " + Conversions.ToString(Conversions.ToInteger(this.txt仕入F.Text));
                         }
@@ -74,7 +70,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txtメーカF.Text) == Conversions.ToInteger(this.txtメーカT.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txtメーカF.Text) == Conversions.ToInteger(this.txtメーカT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.MAKER = " + Conversions.ToString(Conversions.ToInteger(this.txtメーカF.Text));
                         }
@@ -85,7 +81,7 @@ namespace MT0561
                         continue;
 
                     case 5:
-                        if ((Conversions.ToInteger(this.txtクラスF.Text) != Conversions.ToInteger(this.txtクラスT.Text)) && (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag != 0))
+                        if ((Conversions.ToInteger(this.txtクラスF.Text) != Conversions.ToInteger(this.txtクラスT.Text)) && (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag != 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.CLASS BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtクラスF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtクラスT.Text));
                             continue;
@@ -98,7 +94,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txtレポートF.Text) == Conversions.ToInteger(this.txtレポートT.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txtレポートF.Text) == Conversions.ToInteger(this.txtレポートT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.REPOT = " + Conversions.ToString(Conversions.ToInteger(this.txtレポートF.Text));
                         }
@@ -114,18 +110,12 @@ namespace MT0561
                             {
                                 continue;
                             }
-                            if ((Conversions.ToLong(this.txt商品F.Text) == Conversions.ToLong(this.txt商品T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                            if ((Conversions.ToLong(this.txt商品F.Text) == Conversions.ToLong(this.txt商品T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
                                 Fnc商品_Where = Fnc商品_Where + " AND  A.CD    = " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text));
                                 continue;
                             }
-                            string[] textArray17 = new string[5];
-                            textArray17[0] = Fnc商品_Where;
-                            textArray17[1] = " AND  A.CD    BETWEEN ";
-                            textArray17[2] = Conversions.ToString(Conversions.ToLong(this.txt商品F.Text));
-                            textArray17[3] = " AND ";
-                            textArray17[4] = Conversions.ToString(Conversions.ToLong(this.txt商品T.Text));
-                            Fnc商品_Where = string.Concat(textArray17);
+                            Fnc商品_Where = Fnc商品_Where + " AND  A.CD    BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt商品T.Text));
                             continue;
                         }
                     case 8:
@@ -134,18 +124,12 @@ namespace MT0561
                             {
                                 continue;
                             }
-                            if ((Conversions.ToLong(this.txt担当者F.Text) == Conversions.ToLong(this.txt担当者T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                            if ((Conversions.ToLong(this.txt担当者F.Text) == Conversions.ToLong(this.txt担当者T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
                                 Fnc商品_Where = Fnc商品_Where + " AND  A.TANTO = " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text));
                                 continue;
                             }
-                            string[] textArray19 = new string[5];
-                            textArray19[0] = Fnc商品_Where;
-                            textArray19[1] = " AND  A.TANTO BETWEEN ";
-                            textArray19[2] = Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text));
-                            textArray19[3] = " AND ";
-                            textArray19[4] = Conversions.ToString(Conversions.ToLong(this.txt担当者T.Text));
-                            Fnc商品_Where = string.Concat(textArray19);
+                            Fnc商品_Where = Fnc商品_Where + " AND  A.TANTO BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt担当者T.Text));
                             continue;
                         }
                     case 9:
@@ -153,7 +137,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txt棚番号F.Text) == Conversions.ToInteger(this.txt棚番号T.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txt棚番号F.Text) == Conversions.ToInteger(this.txt棚番号T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.TANABAN = " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号F.Text));
                         }
@@ -168,7 +152,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.SETDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
@@ -183,7 +167,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.UDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
@@ -199,13 +183,12 @@ namespace MT0561
                             {
                                 this.txt品番F.Text = " ";
                             }
-                            if ((Operators.CompareString(this.txt品番F.Text, this.txt品番T.Text, false) == 0) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                            if ((Operators.CompareString(this.txt品番F.Text, this.txt品番T.Text, false) == 0) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
                                 Fnc商品_Where = Fnc商品_Where + " AND  NVL(A.HINBAN,' ') = '" + this.txt品番F.Text.Replace("'", "''") + "'";
                                 continue;
                             }
-                            string[] textArray5 = new string[] { Fnc商品_Where, " AND  NVL(A.HINBAN,' ') BETWEEN '", this.txt品番F.Text.Replace("'", "''"), "' AND '", this.txt品番T.Text.Replace("'", "''"), "'" };
-                            Fnc商品_Where = string.Concat(textArray5);
+                            Fnc商品_Where = Fnc商品_Where + " AND  NVL(A.HINBAN,' ') BETWEEN '" + this.txt品番F.Text.Replace("'", "''") + "' AND '" + this.txt品番T.Text.Replace("'", "''") + "'";
                             continue;
                         }
                     case 13:
@@ -213,7 +196,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txtカラーF.Text) == Conversions.ToInteger(this.txtカラーT.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txtカラーF.Text) == Conversions.ToInteger(this.txtカラーT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.COLONO = " + Conversions.ToString(Conversions.ToInteger(this.txtカラーF.Text));
                         }
@@ -228,7 +211,7 @@ namespace MT0561
                         {
                             continue;
                         }
-                        if ((Conversions.ToInteger(this.txtサイズF.Text) == Conversions.ToInteger(this.txtサイズT.Text)) | (ModMT0561_Main.gudt項目Data[num3].mintToTxtFlag == 0))
+                        if ((Conversions.ToInteger(this.txtサイズF.Text) == Conversions.ToInteger(this.txtサイズT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
                             Fnc商品_Where = Fnc商品_Where + " AND  A.SIZENO = " + Conversions.ToString(Conversions.ToInteger(this.txtサイズF.Text));
                         }
@@ -252,9 +235,8 @@ namespace MT0561
             bool flag = false;
             try
             {
-                OracleCommand gcmdMate = ModMT0561_Main.gcmdMate;
-                gcmdMate.CommandText = strSQL;
-                gcmdMate.Connection = ModMT0561_Main.gcnnMate;
+                ModMT0561_Main.gcmdMate.CommandText = strSQL;
+                ModMT0561_Main.gcmdMate.Connection = ModMT0561_Main.gcnnMate;
                 OracleDataReader odrReader = ModMT0561_Main.gcmdMate.ExecuteReader();
                 ModMT0561_Main.gDBTable.Clear();
                 ModMT0561_Main.gDBTable.Load(odrReader, LoadOption.OverwriteChanges);
@@ -271,20 +253,17 @@ namespace MT0561
 
         public string Fnc売上_MakeSQL()
         {
-            string text = "";
-            return text;
+            return "";
         }
 
         private string Fnc売上_Where()
         {
-            string text = "";
-            return text;
+            return "";
         }
 
         private string Fnc売上_Having()
         {
-            string text = "";
-            return text;
+            return "";
         }
 
         private void Sub検索実行処理()
@@ -310,11 +289,9 @@ namespace MT0561
 
         private void Sub前回抽出_Reset()
         {
-            int index = ModMT0561_Main.gdtbSYOHN.Rows.Count - 1;
-            for (int i = 0; i <= index; i++)
+            foreach (DataRow row in ModMT0561_Main.gdtbSYOHN.Rows)
             {
-                DataRow row1 = ModMT0561_Main.gdtbSYOHN.Rows[i];
-                row1["NEW"] = 0;
+                row["NEW"] = 0;
             }
         }
 
