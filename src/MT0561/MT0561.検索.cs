@@ -21,7 +21,7 @@ namespace MT0561
                 switch (i)
                 {
                     case 1:
-                        if ((Conversions.ToInteger(this.txt店舗F.Text) == 0) & (Conversions.ToInteger(this.txt店舗T.Text) == 0x1869f))
+                        if ((Conversions.ToInteger(this.txt店舗F.Text) == 0) & (Conversions.ToInteger(this.txt店舗T.Text) == 99999))
                         {
                             continue;
                         }
@@ -36,7 +36,7 @@ namespace MT0561
                         continue;
 
                     case 2:
-                        if ((Conversions.ToInteger(this.txt部門F.Text) == 0) & (Conversions.ToInteger(this.txt部門T.Text) == 0x270f))
+                        if ((Conversions.ToInteger(this.txt部門F.Text) == 0) & (Conversions.ToInteger(this.txt部門T.Text) == 9999))
                         {
                             continue;
                         }
@@ -51,7 +51,7 @@ namespace MT0561
                         continue;
 
                     case 3:
-                        if ((Conversions.ToInteger(this.txt仕入F.Text) == 0) & (Conversions.ToInteger(this.txt仕入T.Text) == 0xf423f))
+                        if ((Conversions.ToInteger(this.txt仕入F.Text) == 0) & (Conversions.ToInteger(this.txt仕入T.Text) == 999999))
                         {
                             continue;
                         }
@@ -66,7 +66,7 @@ namespace MT0561
                         continue;
 
                     case 4:
-                        if ((Conversions.ToInteger(this.txtメーカF.Text) == 0) & (Conversions.ToInteger(this.txtメーカT.Text) == 0x3b9ac9ff))
+                        if ((Conversions.ToInteger(this.txtメーカF.Text) == 0) & (Conversions.ToInteger(this.txtメーカT.Text) == 999999999))
                         {
                             continue;
                         }
@@ -90,7 +90,7 @@ namespace MT0561
                         continue;
 
                     case 6:
-                        if ((Conversions.ToInteger(this.txtレポートF.Text) == 0) & (Conversions.ToInteger(this.txtレポートT.Text) == 0x270f))
+                        if ((Conversions.ToInteger(this.txtレポートF.Text) == 0) & (Conversions.ToInteger(this.txtレポートT.Text) == 9999))
                         {
                             continue;
                         }
@@ -120,7 +120,7 @@ namespace MT0561
                         }
                     case 8:
                         {
-                            if ((Conversions.ToLong(this.txt担当者F.Text) == 0L) & (Conversions.ToLong(this.txt担当者T.Text) == 0x1869fL))
+                            if ((Conversions.ToLong(this.txt担当者F.Text) == 0L) & (Conversions.ToLong(this.txt担当者T.Text) == 99999L))
                             {
                                 continue;
                             }
@@ -133,7 +133,7 @@ namespace MT0561
                             continue;
                         }
                     case 9:
-                        if ((Conversions.ToInteger(this.txt棚番号F.Text) == 0) & (Conversions.ToInteger(this.txt棚番号T.Text) == 0x5f5e0ff))
+                        if ((Conversions.ToInteger(this.txt棚番号F.Text) == 0) & (Conversions.ToInteger(this.txt棚番号T.Text) == 99999999))
                         {
                             continue;
                         }
@@ -148,7 +148,7 @@ namespace MT0561
                         continue;
 
                     case 10:
-                        if ((Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0) & (Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0x5f5e0ff))
+                        if ((Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0) & (Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 99999999))
                         {
                             continue;
                         }
@@ -163,7 +163,7 @@ namespace MT0561
                         continue;
 
                     case 11:
-                        if ((Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0) & (Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0x5f5e0ff))
+                        if ((Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 0) & (Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == 99999999))
                         {
                             continue;
                         }
@@ -192,7 +192,7 @@ namespace MT0561
                             continue;
                         }
                     case 13:
-                        if ((Conversions.ToInteger(this.txtカラーF.Text) == 0) & (Conversions.ToInteger(this.txtカラーT.Text) == 0x270f))
+                        if ((Conversions.ToInteger(this.txtカラーF.Text) == 0) & (Conversions.ToInteger(this.txtカラーT.Text) == 9999))
                         {
                             continue;
                         }
@@ -207,7 +207,7 @@ namespace MT0561
                         continue;
 
                     case 14:
-                        if ((Conversions.ToInteger(this.txtサイズF.Text) == 0) & (Conversions.ToInteger(this.txtサイズT.Text) == 0x270f))
+                        if ((Conversions.ToInteger(this.txtサイズF.Text) == 0) & (Conversions.ToInteger(this.txtサイズT.Text) == 9999))
                         {
                             continue;
                         }
