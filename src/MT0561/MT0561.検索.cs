@@ -11,7 +11,7 @@ namespace MT0561
     {
         private string Fnc商品_Where()
         {
-            string Fnc商品_Where = "";
+            string strWhere = "";
             for (int i = 1; i <= ModMT0561_Main.gintMax項目; i++)
             {
                 if (ModMT0561_Main.gudt項目Data[i].mintFlag != 1)
@@ -27,11 +27,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txt店舗F.Text) == Conversions.ToInteger(this.txt店舗T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.TENPO = " + Conversions.ToString(Conversions.ToInteger(this.txt店舗F.Text));
+                            strWhere = strWhere + " AND  A.TENPO = " + Conversions.ToString(Conversions.ToInteger(this.txt店舗F.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.TENPO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt店舗F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt店舗T.Text));
+                            strWhere = strWhere + " AND  A.TENPO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt店舗F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt店舗T.Text));
                         }
                         continue;
 
@@ -42,11 +42,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txt部門F.Text) == Conversions.ToInteger(this.txt部門T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.BUMON = " + Conversions.ToString(Conversions.ToInteger(this.txt部門F.Text));
+                            strWhere = strWhere + " AND  A.BUMON = " + Conversions.ToString(Conversions.ToInteger(this.txt部門F.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.BUMON BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt部門F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt部門T.Text));
+                            strWhere = strWhere + " AND  A.BUMON BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt部門F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt部門T.Text));
                         }
                         continue;
 
@@ -57,11 +57,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txt仕入F.Text) == Conversions.ToInteger(this.txt仕入T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SIIRE = " + Conversions.ToString(Conversions.ToInteger(this.txt仕入F.Text));
+                            strWhere = strWhere + " AND  A.SIIRE = " + Conversions.ToString(Conversions.ToInteger(this.txt仕入F.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SIIRE BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt仕入F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt仕入T.Text));
+                            strWhere = strWhere + " AND  A.SIIRE BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt仕入F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt仕入T.Text));
                         }
                         continue;
 
@@ -72,21 +72,21 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txtメーカF.Text) == Conversions.ToInteger(this.txtメーカT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.MAKER = " + Conversions.ToString(Conversions.ToInteger(this.txtメーカF.Text));
+                            strWhere = strWhere + " AND  A.MAKER = " + Conversions.ToString(Conversions.ToInteger(this.txtメーカF.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.MAKER BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtメーカF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtメーカT.Text));
+                            strWhere = strWhere + " AND  A.MAKER BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtメーカF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtメーカT.Text));
                         }
                         continue;
 
                     case 5:
                         if ((Conversions.ToInteger(this.txtクラスF.Text) != Conversions.ToInteger(this.txtクラスT.Text)) && (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag != 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.CLASS BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtクラスF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtクラスT.Text));
+                            strWhere = strWhere + " AND  A.CLASS BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtクラスF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtクラスT.Text));
                             continue;
                         }
-                        Fnc商品_Where = Fnc商品_Where + " AND  A.CLASS = " + Conversions.ToString(Conversions.ToInteger(this.txtクラスF.Text));
+                        strWhere = strWhere + " AND  A.CLASS = " + Conversions.ToString(Conversions.ToInteger(this.txtクラスF.Text));
                         continue;
 
                     case 6:
@@ -96,11 +96,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txtレポートF.Text) == Conversions.ToInteger(this.txtレポートT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.REPOT = " + Conversions.ToString(Conversions.ToInteger(this.txtレポートF.Text));
+                            strWhere = strWhere + " AND  A.REPOT = " + Conversions.ToString(Conversions.ToInteger(this.txtレポートF.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.REPOT BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtレポートF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtレポートT.Text));
+                            strWhere = strWhere + " AND  A.REPOT BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtレポートF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtレポートT.Text));
                         }
                         continue;
 
@@ -112,10 +112,10 @@ namespace MT0561
                             }
                             if ((Conversions.ToLong(this.txt商品F.Text) == Conversions.ToLong(this.txt商品T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
-                                Fnc商品_Where = Fnc商品_Where + " AND  A.CD    = " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text));
+                                strWhere = strWhere + " AND  A.CD    = " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text));
                                 continue;
                             }
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.CD    BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt商品T.Text));
+                            strWhere = strWhere + " AND  A.CD    BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt商品F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt商品T.Text));
                             continue;
                         }
                     case 8:
@@ -126,10 +126,10 @@ namespace MT0561
                             }
                             if ((Conversions.ToLong(this.txt担当者F.Text) == Conversions.ToLong(this.txt担当者T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
-                                Fnc商品_Where = Fnc商品_Where + " AND  A.TANTO = " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text));
+                                strWhere = strWhere + " AND  A.TANTO = " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text));
                                 continue;
                             }
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.TANTO BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt担当者T.Text));
+                            strWhere = strWhere + " AND  A.TANTO BETWEEN " + Conversions.ToString(Conversions.ToLong(this.txt担当者F.Text)) + " AND " + Conversions.ToString(Conversions.ToLong(this.txt担当者T.Text));
                             continue;
                         }
                     case 9:
@@ -139,11 +139,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txt棚番号F.Text) == Conversions.ToInteger(this.txt棚番号T.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.TANABAN = " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号F.Text));
+                            strWhere = strWhere + " AND  A.TANABAN = " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号F.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.TANABAN BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号T.Text));
+                            strWhere = strWhere + " AND  A.TANABAN BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号F.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txt棚番号T.Text));
                         }
                         continue;
 
@@ -154,11 +154,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SETDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
+                            strWhere = strWhere + " AND  A.SETDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SETDATE BETWEEN " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) + " AND " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
+                            strWhere = strWhere + " AND  A.SETDATE BETWEEN " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付F.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) + " AND " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt登録日付T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
                         continue;
 
@@ -169,11 +169,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)) == Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.UDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
+                            strWhere = strWhere + " AND  A.UDATE = " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.UDATE BETWEEN " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) + " AND " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
+                            strWhere = strWhere + " AND  A.UDATE BETWEEN " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上F.Text, "/", "", 1, -1, Constants.vbBinaryCompare))) + " AND " + Conversions.ToString(Conversions.ToInteger(Strings.Replace(this.txt最終売上T.Text, "/", "", 1, -1, Constants.vbBinaryCompare)));
                         }
                         continue;
 
@@ -185,10 +185,10 @@ namespace MT0561
                             }
                             if ((Operators.CompareString(this.txt品番F.Text, this.txt品番T.Text, false) == 0) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                             {
-                                Fnc商品_Where = Fnc商品_Where + " AND  NVL(A.HINBAN,' ') = '" + this.txt品番F.Text.Replace("'", "''") + "'";
+                                strWhere = strWhere + " AND  NVL(A.HINBAN,' ') = '" + this.txt品番F.Text.Replace("'", "''") + "'";
                                 continue;
                             }
-                            Fnc商品_Where = Fnc商品_Where + " AND  NVL(A.HINBAN,' ') BETWEEN '" + this.txt品番F.Text.Replace("'", "''") + "' AND '" + this.txt品番T.Text.Replace("'", "''") + "'";
+                            strWhere = strWhere + " AND  NVL(A.HINBAN,' ') BETWEEN '" + this.txt品番F.Text.Replace("'", "''") + "' AND '" + this.txt品番T.Text.Replace("'", "''") + "'";
                             continue;
                         }
                     case 13:
@@ -198,11 +198,11 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txtカラーF.Text) == Conversions.ToInteger(this.txtカラーT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.COLONO = " + Conversions.ToString(Conversions.ToInteger(this.txtカラーF.Text));
+                            strWhere = strWhere + " AND  A.COLONO = " + Conversions.ToString(Conversions.ToInteger(this.txtカラーF.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.COLONO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtカラーF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtカラーT.Text));
+                            strWhere = strWhere + " AND  A.COLONO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtカラーF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtカラーT.Text));
                         }
                         continue;
 
@@ -213,16 +213,16 @@ namespace MT0561
                         }
                         if ((Conversions.ToInteger(this.txtサイズF.Text) == Conversions.ToInteger(this.txtサイズT.Text)) | (ModMT0561_Main.gudt項目Data[i].mintToTxtFlag == 0))
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SIZENO = " + Conversions.ToString(Conversions.ToInteger(this.txtサイズF.Text));
+                            strWhere = strWhere + " AND  A.SIZENO = " + Conversions.ToString(Conversions.ToInteger(this.txtサイズF.Text));
                         }
                         else
                         {
-                            Fnc商品_Where = Fnc商品_Where + " AND  A.SIZENO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtサイズF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtサイズT.Text));
+                            strWhere = strWhere + " AND  A.SIZENO BETWEEN " + Conversions.ToString(Conversions.ToInteger(this.txtサイズF.Text)) + " AND " + Conversions.ToString(Conversions.ToInteger(this.txtサイズT.Text));
                         }
                         continue;
                 }
             }
-            return Fnc商品_Where;
+            return strWhere;
         }
 
         private string Fncメーカー名称_Where()
@@ -232,7 +232,7 @@ namespace MT0561
 
         public bool fncSQL_EXEC(string strPROGID, string strSQL)
         {
-            bool flag = false;
+            bool blnResult = false;
             try
             {
                 ModMT0561_Main.gcmdMate.CommandText = strSQL;
@@ -240,7 +240,7 @@ namespace MT0561
                 OracleDataReader odrReader = ModMT0561_Main.gcmdMate.ExecuteReader();
                 ModMT0561_Main.gDBTable.Clear();
                 ModMT0561_Main.gDBTable.Load(odrReader, LoadOption.OverwriteChanges);
-                flag = true;
+                blnResult = true;
             }
             catch (Exception exception)
             {
@@ -248,7 +248,7 @@ namespace MT0561
                 ModMT0561_Main.gobjCommDB.psbログ出力ERR(strPROGID, strSQL, null);
                 ProjectData.ClearProjectError();
             }
-            return flag;
+            return blnResult;
         }
 
         public string Fnc売上_MakeSQL()
