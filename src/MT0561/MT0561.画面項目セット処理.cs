@@ -1,9 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Data.SqlClient;
-using cntHaedPanel;
-using WelvolorTextBox;
-using cntFKey = cntFkeyPanel.cntFkeyPanel;
 using Microsoft.VisualBasic;
 
 namespace MT0561
