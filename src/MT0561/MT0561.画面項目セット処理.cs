@@ -789,23 +789,23 @@ namespace MT0561
                 if (ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mblnchkNm1Flag == true)
                 {
                     rbn商品売上.Visible = true;
-                    rbn商品売上.Text = ModMT0561_Main.gudtラジオボックス項目Data[1].mstrchkNm1;
-                    rbn商品売上.Top = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm1_Y;
-                    rbn商品売上.Left = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm1_X;
+                    rbn商品売上.Text = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mstrchkNm1;
+                    rbn商品売上.Top = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm1_Y;
+                    rbn商品売上.Left = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm1_X;
                 }
                 if (ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mblnchkNm2Flag == true)
                 {
                     rbn商品のみ.Visible = true;
-                    rbn商品のみ.Text = ModMT0561_Main.gudtラジオボックス項目Data[1].mstrchkNm2;
-                    rbn商品のみ.Top = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm2_Y;
-                    rbn商品のみ.Left = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm2_X;
+                    rbn商品のみ.Text = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mstrchkNm2;
+                    rbn商品のみ.Top = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm2_Y;
+                    rbn商品のみ.Left = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm2_X;
                 }
                 if (ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mblnchkNm3Flag == true)
                 {
                     rbn売上のみ.Visible = true;
-                    rbn売上のみ.Text = ModMT0561_Main.gudtラジオボックス項目Data[1].mstrchkNm3;
-                    rbn売上のみ.Top = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm3_Y;
-                    rbn売上のみ.Left = ModMT0561_Main.gudtラジオボックス項目Data[1].mintchkNm3_X;
+                    rbn売上のみ.Text = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mstrchkNm3;
+                    rbn売上のみ.Top = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm3_Y;
+                    rbn売上のみ.Left = ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mintchkNm3_X;
                 }
                 if (ModMT0561_Main.gudtラジオボックス項目Data[i_radio_1].mblnchkNm4Flag == true)
                 {
